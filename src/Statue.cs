@@ -17,6 +17,37 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace N2EliteManager.BL.Model {
 
+  /// <summary>Holder for reflection information generated from Statue.proto</summary>
+  public static partial class StatueReflection {
+
+    #region Descriptor
+    /// <summary>File descriptor for Statue.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static StatueReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "CgxTdGF0dWUucHJvdG8ikQIKBlN0YXR1ZRIQCghTdGF0dWVJZBgBIAEoCRIW",
+            "Cg5HYW1lU2VyaWVzTmFtZRgCIAEoCRIbChNHYW1lU2VyaWVzU2hvcnROYW1l",
+            "GAMgASgJEhUKDUNoYXJhY3Rlck5hbWUYBCABKAkSGAoQU3ViQ2hhcmFjdGVy",
+            "TmFtZRgFIAEoCRITCgtUb3lUeXBlTmFtZRgGIAEoCRIQCghBbWlpYm9ObxgH",
+            "IAEoBRISCgpSZXRhaWxOYW1lGAggASgJEhUKDUFtaWlib1NldE5hbWUYCSAB",
+            "KAkSGgoSQW1paWJvU2V0U2hvcnROYW1lGAogASgJEg0KBUltYWdlGAsgASgM",
+            "EhIKCklzQ29tcGxldGUYDCABKAhCGqoCF04yRWxpdGVNYW5hZ2VyLkJMLk1v",
+            "ZGVsYgZwcm90bzM="));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { },
+          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::N2EliteManager.BL.Model.Statue), global::N2EliteManager.BL.Model.Statue.Parser, new[]{ "StatueId", "GameSeriesName", "GameSeriesShortName", "CharacterName", "SubCharacterName", "ToyTypeName", "AmiiboNo", "RetailName", "AmiiboSetName", "AmiiboSetShortName", "Image", "IsComplete" }, null, null, null, null)
+          }));
+    }
+    #endregion
+
+  }
+
   #region Messages
   /// <summary>
   /// Statue
